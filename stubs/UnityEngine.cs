@@ -13,7 +13,7 @@ public record struct Vector3(float x, float y, float z)
 }
 public class GameObject
 {
-    public object[] components;
+    public object[] components = [];
     public T GetComponent<T>() => (T)System.Array.Find(components, c => c is T);
 }
 public class Rigidbody2D
